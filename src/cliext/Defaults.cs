@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+
+namespace cliext
+{
+        /// <summary>
+        /// Shared static flag, true at start; any code can change it.
+        /// </summary>
+        internal struct Defaults{
+			public static bool value = true;
+        }
+}
