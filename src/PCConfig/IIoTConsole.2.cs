@@ -1370,6 +1370,11 @@ namespace PCConfig
                         }
                         break;
 
+                    case eIoTRequestCodes.eIoT_FirmwareBlock:
+                    case eIoTRequestCodes.eIoT_FirmwareEnd:
+                        CheckFirmwareResponse(strDevResp);
+                        break;
+
                     // This case is reached for a request code with no case above, including none,
                     // for example a reply arriving after a chain or block transfer has finished.
                     default:                        
