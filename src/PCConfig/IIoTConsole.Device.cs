@@ -154,6 +154,13 @@ namespace PCConfig
             ResponseTimer.Start();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                DisposeComponents();
+            base.Dispose(disposing);
+        }
+
         private static eIoTRequestCodes CodeOf(string strCommand)
         {
             foreach (KeyValuePair<eIoTRequestCodes, string> command in dictCommands)
@@ -166,9 +173,17 @@ namespace PCConfig
         /// <summary>Hands what waits on the port to HandleDeviceResponse once a whole line is in.</summary>
         private void ResponseTimer_Tick(object sender, EventArgs e)
         {
-            if (!IIoTSerialPort.IsOpen || IIoTSerialPort.BytesToRead == 0)
+            try
+            {
+                if (!IIoTSerialPort.IsOpen || IIoTSerialPort.BytesToRead == 0)
+                    return;
+                strPendingResponse += IIoTSerialPort.ReadExisting();
+            }
+            catch (IOException)
+            {
+                OnDeviceDisconnection();
                 return;
-            strPendingResponse += IIoTSerialPort.ReadExisting();
+            }
             if (!strPendingResponse.EndsWith("\n"))
                 return;
             string strResponse = strPendingResponse;

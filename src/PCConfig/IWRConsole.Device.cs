@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Globalization;
+using System.IO;
 using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
@@ -47,11 +48,25 @@ namespace PCConfig
                 SerialPollTimer = new System.Windows.Forms.Timer(components) { Interval = 50 };
                 SerialPollTimer.Tick += delegate
                 {
-                    if (IWRSerialPort.IsOpen && IWRSerialPort.BytesToRead > 0)
-                        IWRSerialPort_DataReceived(IWRSerialPort, null);
+                    try
+                    {
+                        if (IWRSerialPort.IsOpen && IWRSerialPort.BytesToRead > 0)
+                            IWRSerialPort_DataReceived(IWRSerialPort, null);
+                    }
+                    catch (IOException)
+                    {
+                        OnDeviceDisconnection();
+                    }
                 };
                 SerialPollTimer.Start();
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                DisposeComponents();
+            base.Dispose(disposing);
         }
 
         private void loadStaticData()
