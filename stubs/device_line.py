@@ -55,7 +55,10 @@ class Firmware:
     def end(self, fields):
         if int(fields[1]) != self.blocks or int(fields[2]) != sum(self.image) % 65536:
             return ["FE,ERR"]
-        major, minor = self.version.split(".")
-        self.version = "%s.%d" % (major, int(minor) + 1)
+        if "." in self.version:
+            major, minor = self.version.split(".")
+            self.version = "%s.%d" % (major, int(minor) + 1)
+        else:
+            self.version = str(int(self.version) + 1)
         self.blocks = 0
         return ["FE,OK," + self.version]

@@ -83,7 +83,7 @@ namespace PCConfig
             cbTripFunctions = new[] { cbTripFunctionRelay1, cbTripFunctionRelay2, cbTripFunctionRelay3, cbTripFunctionRelay4 };
             cboxFailSafes = new[] { cboxFailSafe1, cboxFailSafe2, cboxFailSafe3, cboxFailSafe4 };
             for (int iSet = 1; iSet <= FPIn.Length / ModbusSetSize; ++iSet)
-                sgModbus.Rows.Add(iSet);
+                sgModbus.Rows.Add((object)iSet);
 
             dictSettingControls = new Dictionary<Control, eIoTRequestCodes>
             {
@@ -533,7 +533,7 @@ namespace PCConfig
         /// </summary>
         private void ParseFPIn()
         {
-            for (int iSet = 0; iSet < sgModbus.Rows.Count; ++iSet)
+            for (int iSet = 0; iSet < FPIn.Length / ModbusSetSize; ++iSet)
             {
                 string strSet = Encoding.ASCII.GetString(FPIn, iSet * ModbusSetSize, ModbusSetSize);
                 int iStart = 0;
@@ -557,11 +557,11 @@ namespace PCConfig
         private void bProgramModbusConfig_Click(object sender, EventArgs e)
         {
             StringBuilder sbSets = new StringBuilder();
-            foreach (DataGridViewRow row in sgModbus.Rows)
+            for (int iSet = 0; iSet < FPIn.Length / ModbusSetSize; ++iSet)
             {
                 for (int iField = 0; iField < ModbusFieldWidths.Length; ++iField)
                 {
-                    DataGridViewCell cell = row.Cells[iField + 1];
+                    DataGridViewCell cell = sgModbus.Rows[iSet].Cells[iField + 1];
                     string strValue = cell.Value == null ? "" : cell is DataGridViewComboBoxCell
                         ? ((DataGridViewComboBoxCell)cell).Items.IndexOf(cell.Value).ToString() : cell.Value.ToString();
                     strValue = strValue.Length > ModbusFieldWidths[iField] ? strValue.Substring(0, ModbusFieldWidths[iField]) : strValue;
