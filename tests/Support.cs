@@ -122,10 +122,10 @@ namespace PCConfig.Tests
                 string reply = answers.Count > 0 ? answers[0] : "OK";
                 if (answers.Count > 0)
                     answers.RemoveAt(0);
-                ComboBox fileName = all.OfType<ComboBox>().FirstOrDefault(c => c.Name == "fileNameComboBox" || c.GetType().Name == "ComboBox" && open.GetType().Name != "MessageBoxForm");
-                if (open.GetType().Name != "MessageBoxForm" && reply.StartsWith("/"))
+                if (reply.StartsWith("/"))
                 {
-                    fileName.Text = reply;
+                    foreach (ComboBox fileName in all.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList))
+                        fileName.Text = reply;
                     ((Button)open.AcceptButton).PerformClick();
                 }
                 else
