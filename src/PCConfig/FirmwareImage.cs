@@ -34,12 +34,16 @@ namespace PCConfig
             return string.Format("FE,{0},{1}", Blocks, iSum);
         }
 
-        /// <summary>Asks for the file after the warning; null when the user cancels either.</summary>
-        public static FirmwareImage Choose(bool bViewWarning)
+        /// <summary>The warning the user must accept before an update.</summary>
+        public static bool ConfirmUpdate(bool bViewWarning)
         {
-            if (bViewWarning && System.Windows.Forms.MessageBox.Show("The device must stay connected and powered while its firmware is updated.\n\nDo you wish to continue?",
-                    "Update Firmware", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Warning) != System.Windows.Forms.DialogResult.Yes)
-                return null;
+            return !bViewWarning || System.Windows.Forms.MessageBox.Show("The device must stay connected and powered while its firmware is updated.\n\nDo you wish to continue?",
+                "Update Firmware", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes;
+        }
+
+        /// <summary>Asks for the file; null when the user cancels.</summary>
+        public static FirmwareImage Choose()
+        {
             using (System.Windows.Forms.OpenFileDialog dialog = new System.Windows.Forms.OpenFileDialog { Title = "Firmware file" })
                 return dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK ? new FirmwareImage(dialog.FileName) : null;
         }

@@ -287,7 +287,7 @@ namespace PCConfig
             if (bIsUpdateBtnClicked)
             {
                 bIsUpdateBtnClicked = false;
-                FWImage = FirmwareImage.Choose(bViewFWUpdateWarning);
+                FWImage = FirmwareImage.Choose();
                 FWBlockCount = 0;
                 if (FWImage != null)
                     SendNextFirmwareBlock();
@@ -592,6 +592,8 @@ namespace PCConfig
         /// <summary>The version is read first; ResponseDeviceVersion then asks for the file.</summary>
         private void btnUpdateFW_Click(object sender, EventArgs e)
         {
+            if (!FirmwareImage.ConfirmUpdate(bViewFWUpdateWarning))
+                return;
             bIsUpdateBtnClicked = true;
             RequestDeviceData(eIoTRequestCodes.eIoT_RequestVersion);
         }

@@ -563,7 +563,9 @@ namespace PCConfig
         #region Update Firmware
         private void btnUpdateFW_Click(object sender, EventArgs e)
         {
-            FWImage = FirmwareImage.Choose(bViewFWUpdateWarning);
+            if (!FirmwareImage.ConfirmUpdate(bViewFWUpdateWarning))
+                return;
+            FWImage = FirmwareImage.Choose();
             FWBlockCount = 0;
             if (FWImage != null && OpenPort())
                 SendNextFirmwareBlock();
