@@ -241,8 +241,7 @@ namespace PCConfig.Tests
         [Fact]
         public void FirmwareIsSentInBlocksAndTheNewVersionShown()
         {
-            string file = Path.GetTempFileName();
-            File.WriteAllBytes(file, new byte[150]);
+            string file = TestFiles.Write(new byte[150]);
             using (StandIn device = new StandIn("iwr_device.py", "IWRPort"))
             using (Ui<IWRConsole> ui = ReadDevice(device))
             {
@@ -261,8 +260,7 @@ namespace PCConfig.Tests
         [Fact]
         public void RefusedFirmwareBlockStopsTheUpdate()
         {
-            string file = Path.GetTempFileName();
-            File.WriteAllBytes(file, new byte[150]);
+            string file = TestFiles.Write(new byte[150]);
             using (StandIn device = new StandIn("iwr_device.py", "IWRPort", "--flash-size 100"))
             using (Ui<IWRConsole> ui = ReadDevice(device))
             {

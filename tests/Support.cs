@@ -40,12 +40,27 @@ namespace PCConfig.Tests
         }
     }
 
+    internal static class TestFiles
+    {
+        private static readonly string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcconfig-tests-" + Process.GetCurrentProcess().Id);
+
+        /// <summary>A new file of the given bytes, in a folder of the test run's own.</summary>
+        public static string Write(byte[] bytes)
+        {
+            Directory.CreateDirectory(folder);
+            string file = System.IO.Path.Combine(folder, Guid.NewGuid().ToString("N").Substring(0, 8));
+            File.WriteAllBytes(file, bytes);
+            return file;
+        }
+    }
+
     /// <summary>Hosts a console in a shown window and drives it as a user does.</summary>
     internal sealed class Ui<T> : IDisposable where T : Control, new()
     {
         public readonly T Console = new T { Dock = DockStyle.Fill };
         private readonly Form form = new Form { Width = 1200, Height = 900 };
         private readonly List<string> answers = new List<string>();
+        private readonly Dictionary<Form, DateTime> dialogSeen = new Dictionary<Form, DateTime>();
         public readonly List<string> Messages = new List<string>();
         private readonly System.Windows.Forms.Timer dialogTimer = new System.Windows.Forms.Timer { Interval = 50 };
 
@@ -112,11 +127,26 @@ namespace PCConfig.Tests
 
         private void AnswerDialogs(object sender, EventArgs e)
         {
+            try
+            {
+                AnswerOpenDialogs();
+            }
+            catch (Exception ex)
+            {
+                Messages.Add(ex.ToString());
+            }
+        }
+
+        private void AnswerOpenDialogs()
+        {
             foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (open == form || !open.Visible || !open.Modal)
                     continue;
                 List<Control> all = All(open).ToList();
+                // a file dialog fills its list of files in the background first
+                if (open.GetType().Name != "MessageBoxForm" && (dialogSeen.ContainsKey(open) ? (DateTime.Now - dialogSeen[open]).TotalMilliseconds < 1500 : (dialogSeen[open] = DateTime.Now) != null))
+                    continue;
                 if (open.GetType().Name == "MessageBoxForm")
                     Messages.Add(open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(open) as string ?? open.Text);
                 string reply = answers.Count > 0 ? answers[0] : "OK";
@@ -126,7 +156,8 @@ namespace PCConfig.Tests
                 {
                     foreach (ComboBox fileName in all.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList))
                         fileName.Text = reply;
-                    ((Button)open.AcceptButton).PerformClick();
+                    // clicked from the message loop, so that this timer goes on ticking in any dialog the click opens
+                    form.BeginInvoke(new Action(((Button)open.AcceptButton).PerformClick));
                 }
                 else
                 {
