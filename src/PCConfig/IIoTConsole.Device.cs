@@ -472,24 +472,24 @@ namespace PCConfig
 
         private void bProgram_Click(object sender, EventArgs e)
         {
-            if (CertificateIn == null)
-                return;
-            BlockCount = 0;
-            ProgressBar1.Maximum = Blocks;
-            ProgressBar1.Value = 0;
-            tbCert.AppendText("\r\nProgramming certificate, please wait");
-            ProgramNextBlock();
+            StartCertificateTransfer("Programming", ProgramNextBlock);
         }
 
         private void bVerify_Click(object sender, EventArgs e)
+        {
+            StartCertificateTransfer("Verifying", VerifyNextBlock);
+        }
+
+        /// <summary>Sends the loaded certificate's first block; the replies send the rest.</summary>
+        private void StartCertificateTransfer(string strWhat, Action firstBlock)
         {
             if (CertificateIn == null)
                 return;
             BlockCount = 0;
             ProgressBar1.Maximum = Blocks;
             ProgressBar1.Value = 0;
-            tbCert.AppendText("\r\nVerifying certificate, please wait");
-            VerifyNextBlock();
+            tbCert.AppendText("\r\n" + strWhat + " certificate, please wait");
+            firstBlock();
         }
 
         private void bClear_Click(object sender, EventArgs e)

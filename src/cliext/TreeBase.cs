@@ -98,17 +98,16 @@ namespace cliext
         /// </summary>
         internal class ConnectedDeviceEnumerator : IEnumerator<KeyValuePair<uint, PCConfig.tIWRPortConnectedDeviceData>>
         {
-            private readonly ConnectedDeviceNode _First;
-            private ConnectedDeviceNode _Current;
+            private readonly TreeEnumerator<uint, GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData>> _Nodes;
 
             public ConnectedDeviceEnumerator(ConnectedDeviceNode _First_node)
             {
-                _First = _First_node;
+                _Nodes = new TreeEnumerator<uint, GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData>>(_First_node);
             }
 
             public KeyValuePair<uint, PCConfig.tIWRPortConnectedDeviceData> Current
             {
-                get { return new KeyValuePair<uint, PCConfig.tIWRPortConnectedDeviceData>(_Current._Value.first, _Current._Value.second); }
+                get { return new KeyValuePair<uint, PCConfig.tIWRPortConnectedDeviceData>(_Nodes.Current.first, _Nodes.Current.second); }
             }
 
             object IEnumerator.Current
@@ -118,13 +117,12 @@ namespace cliext
 
             public bool MoveNext()
             {
-                _Current = _Current == null ? _First : _Current.next_node();
-                return !_Current.is_head();
+                return _Nodes.MoveNext();
             }
 
             public void Reset()
             {
-                _Current = null;
+                _Nodes.Reset();
             }
 
             public void Dispose()
