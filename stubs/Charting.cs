@@ -8,33 +8,24 @@ using System.Drawing;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum ChartValueType { Auto, Double, DateTime, Time }
+    public enum ChartValueType { Time }
 
-    public enum DateTimeIntervalType { Auto, Number, Seconds, Minutes, Hours }
+    public enum DateTimeIntervalType { Seconds }
 
-    public enum SeriesChartType { Line, FastLine }
+    public enum SeriesChartType { FastLine }
 
     [Flags]
     public enum LabelAutoFitStyles
     {
-        None = 0, IncreaseFont = 1, DecreaseFont = 2, StaggeredLabels = 4, LabelsAngleStep30 = 8,
-        LabelsAngleStep45 = 16, LabelsAngleStep90 = 32, WordWrap = 64
+        IncreaseFont = 1, DecreaseFont = 2, LabelsAngleStep30 = 8, LabelsAngleStep45 = 16, LabelsAngleStep90 = 32, WordWrap = 64
     }
 
     public class Chart : Control, ISupportInitialize
     {
         public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public List<Series> Series { get; } = new List<Series>();
         public void BeginInit() { }
         public void EndInit() { }
-    }
-
-    public class SeriesCollection : List<Series>
-    {
-        public Series this[string name]
-        {
-            get { return Find(s => s.Name == name); }
-        }
     }
 
     public class ChartArea
@@ -48,7 +39,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Axis
     {
         public LabelAutoFitStyles LabelAutoFitStyle { get; set; }
-        public bool IsLabelAutoFit { get; set; } = true;
+        public bool IsLabelAutoFit { get; set; }
         public LabelStyle LabelStyle { get; } = new LabelStyle();
         public Grid MajorGrid { get; } = new Grid();
         public AxisScaleView ScaleView { get; } = new AxisScaleView();
@@ -63,7 +54,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Grid
     {
-        public bool Enabled { get; set; } = true;
+        public bool Enabled { get; set; }
     }
 
     public class AxisScaleView
@@ -76,7 +67,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class AxisScrollBar
     {
         public Color BackColor { get; set; }
-        public bool IsPositionedInside { get; set; } = true;
+        public bool IsPositionedInside { get; set; }
     }
 
     public class Cursor
@@ -88,7 +79,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class SmartLabelStyle
     {
-        public bool Enabled { get; set; } = true;
+        public bool Enabled { get; set; }
     }
 
     public class Series
@@ -100,7 +91,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public int BorderWidth { get; set; }
         public string ToolTip { get; set; }
         public ChartValueType XValueType { get; set; }
-        public int YValuesPerPoint { get; set; } = 1;
+        public int YValuesPerPoint { get; set; }
         public SmartLabelStyle SmartLabelStyle { get; } = new SmartLabelStyle();
         public DataPointCollection Points { get; } = new DataPointCollection();
     }

@@ -4,6 +4,7 @@
 # channel is in alarm when its transmitter's input % is above (relay A) or below (relay B) the
 # setpoint; the DAC output is 4 + 16 x input % / 100 mA; a transmitter's reading moves by a fixed
 # step at each LD; the flash takes --flash-size bytes of firmware.
+import math
 import sys
 
 from device_line import Firmware, serve
@@ -16,6 +17,7 @@ TRANSMITTERS = {1: [16, 1, 20000, 1500, 0], 2: [42, 2, 30000, 900, 0], 3: [53, 5
 class Receiver:
     def __init__(self, args):
         self.serial, self.dip = "IWR-004711", args.dip
+        self.extended_pan, self.extended_rf = "4660", "22"
         self.firmware = Firmware("2.4")
         self.security, self.key = args.security, ""
         self.channels = {n: dict(DEFAULTS) for n in range(1, 6)}
@@ -33,7 +35,8 @@ class Receiver:
             return ["ERR,FORMAT"]
 
     def cmd_RD(self, fields, args):
-        lines = ["SN," + self.serial, "FW," + self.firmware.version, "DS," + self.dip, "EP,24591", "ER,15", "SE," + self.security]
+        lines = ["SN," + self.serial, "FW," + self.firmware.version, "DS," + self.dip, "EP," + self.extended_pan,
+                 "ER," + self.extended_rf, "SE," + self.security]
         for n, c in self.channels.items():
             lines.append("CH,%d,%s,%s,%s,%s,%s,%s,%s" % (n, c["usage"], c["burnout"], c["relay"], c["setpoint"],
                                                          c["hysteresis"], c["low"], c["high"]))
@@ -62,7 +65,7 @@ class Receiver:
 
     def choice(self, fields, key, allowed):
         c, value = self.channel(fields)
-        if value not in allowed:
+        if len(value) != 1 or value not in allowed:
             return ["ERR,VALUE"]
         c[key] = value
         return ["OK"]
@@ -73,7 +76,7 @@ class Receiver:
             number = float(value)
         except ValueError:
             return ["ERR,VALUE"]
-        if (low is not None and number < low) or (high is not None and number > high):
+        if not math.isfinite(number) or (low is not None and number < low) or (high is not None and number > high):
             return ["ERR,VALUE"]
         c[key] = value
         return ["OK"]

@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -170,13 +171,23 @@ namespace PCConfig.Tests
         public void FirmwareIsUpdatedAfterTheVersionRead()
         {
             string file = TestFiles.Write(Enumerable.Range(0, 150).Select(i => (byte)i).ToArray());
-            using (new StandIn("iiot_device.py", "IIoTPort"))
             using (Ui<IIoTConsole> ui = new Ui<IIoTConsole>())
             {
-                ui.Answer("Yes", file);
+                // a version request that never reaches the device leaves no update pending
+                File.Delete(ConfigurationManager.AppSettings["IIoTPort"]);
+                ui.Answer("Yes");
                 ui.Click("btnUpdateFW");
-                ui.WaitFor(() => ui.Text("lblFWVersion") == "106", "the new version");
-                Assert.Equal("Firmware updated to 106", ui.Text("lblStatus"));
+                Assert.Equal("Device not connected", ui.Text("lblStatus"));
+                using (new StandIn("iiot_device.py", "IIoTPort"))
+                {
+                    ui.Click("btnReadDevice");
+                    ui.WaitFor(() => ui.Text("lblStatus") == "Device settings read", "the settings read");
+                    IIoTConsoleTests.Idle(ui);
+                    ui.Answer("Yes", file);
+                    ui.Click("btnUpdateFW");
+                    ui.WaitFor(() => ui.Text("lblFWVersion") == "106", "the new version");
+                    Assert.Equal("Firmware updated to 106", ui.Text("lblStatus"));
+                }
             }
         }
 

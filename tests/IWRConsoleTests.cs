@@ -17,6 +17,12 @@ namespace PCConfig.Tests
             return ui;
         }
 
+        /// <summary>Waits for the device's re-read that a refusal or RS15 starts.</summary>
+        private static void ReadAgain(Ui<IWRConsole> ui, Func<bool> readBack)
+        {
+            ui.WaitFor(() => ui.Get<eIWRRequestCodes>("eCurrentRequestCode") == eIWRRequestCodes.eIWR_None && readBack(), "the device read again");
+        }
+
         [Fact]
         public void ReadDeviceFillsDetailsAndChannels()
         {
@@ -30,7 +36,8 @@ namespace PCConfig.Tests
                 Assert.Equal("2", ui.Text("lblRFChannel"));
                 Assert.Equal("6", ui.Text("lblMissedTransmission"));
                 Assert.Equal("Relay is configured by USB", ui.Text("lblRelayAction"));
-                Assert.Equal("24591", ui.Text("lblExtendedPAN"));
+                Assert.Equal("4660", ui.Text("lblExtendedPAN"));
+                Assert.Equal("22", ui.Text("lblExtendedRF"));
                 Assert.Equal("OFF", ui.Text("lblSecurityStatus"));
                 Assert.True(ui.Get<Button>("btnSetSecurityKey").Enabled);
                 Assert.True(ui.Get<RadioButton>("rbCh3Auto").Checked);
@@ -102,8 +109,8 @@ namespace PCConfig.Tests
             {
                 ui.Type("tbSetPoint4", "150");
                 ui.WaitFor(() => ui.Text("lblStatus") == "Error: ERR,VALUE", "the refusal");
-                ui.WaitFor(() => ui.Text("lblStatus") == "Device read OK", "the device read again");
-                Assert.Equal("50", ui.Text("tbSetPoint4"));
+                ReadAgain(ui, () => ui.Text("tbSetPoint4") == "50");
+                Assert.Equal("Error: ERR,VALUE", ui.Text("lblStatus"));
                 ui.Get<Label>("lblStatus").Text = "";
                 ui.Call("tbSetPoint4_Leave", null, EventArgs.Empty);
                 ui.Idle(300);
@@ -119,11 +126,12 @@ namespace PCConfig.Tests
             {
                 ui.Get<ComboBox>("cbSecurityKeyControl").SelectedItem = "ON";
                 ui.WaitFor(() => ui.Text("lblStatus") == "Setting saved OK", "security switched");
+                Assert.Equal("ON", ui.Text("lblSecurityStatus"));
                 ui.Get<TextBox>("tbSecurityKey").Text = "";
                 ui.Click("btnSetSecurityKey");
                 ui.WaitFor(() => ui.Text("lblStatus") == "Error: ERR,EMPTY KEY", "an empty key refused");
-                ui.WaitFor(() => ui.Text("lblStatus") == "Device read OK", "the device read again");
-                Assert.Equal("ON", ui.Text("lblSecurityStatus"));
+                ReadAgain(ui, () => ui.Text("lblSecurityStatus") == "ON");
+                Assert.Equal("Error: ERR,EMPTY KEY", ui.Text("lblStatus"));
                 ui.Get<TextBox>("tbSecurityKey").Text = "K3Y";
                 ui.Click("btnSetSecurityKey");
                 ui.WaitFor(() => ui.Text("lblStatus") == "Setting saved OK", "the key set");
@@ -145,7 +153,8 @@ namespace PCConfig.Tests
                 ui.Type("tbSpanMax5", "30");
                 ui.WaitFor(() => ui.Text("lblStatus") == "Setting saved OK", "the 20 mA value set");
                 ui.Click("btnSendRS15");
-                ui.WaitFor(() => ui.Text("lblStatus") == "Device read OK" && ui.Text("tbSpanMax5") == "20", "the defaults read back");
+                ReadAgain(ui, () => ui.Text("tbSpanMax5") == "20");
+                Assert.Equal("RS15 sent: OK", ui.Text("lblStatus"));
             }
         }
 
@@ -266,7 +275,8 @@ namespace PCConfig.Tests
             {
                 ui.Answer("Yes", file);
                 ui.Click("btnUpdateFW");
-                ui.WaitFor(() => ui.Text("lblStatus") == "Firmware update failed: block 1 refused", "the refusal");
+                ui.WaitFor(() => ui.Text("lblStatus") == "Firmware update failed: block 2 refused", "the refusal");
+                Assert.Contains("FU,1,ERR", ui.Text("tbSerialMonitor"));
                 ui.Idle(200);
                 Assert.Equal("2.4", ui.Text("lblFWVersion"));
                 Assert.DoesNotContain("FE", ui.Text("tbSerialMonitor"));

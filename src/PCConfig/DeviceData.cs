@@ -40,6 +40,7 @@ namespace PCConfig
         eIWR_ReadDevice,
         eIWR_LiveData,
         eIWR_Setting,
+        eIWR_SecuritySwitch,
         eIWR_Command,
         eIWR_RS15,
         eIWR_FirmwareBlock,

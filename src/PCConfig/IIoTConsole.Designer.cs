@@ -270,6 +270,7 @@ namespace PCConfig
             this.btnReadDevice.Size = new System.Drawing.Size(150, 36);
             this.btnReadDevice.BackColor = System.Drawing.Color.AliceBlue;
             this.btnReadDevice.Name = "btnReadDevice";
+            this.btnReadDevice.Click += new System.EventHandler(this.btnReadDevice_Click);
             // 
             // btnUpdateFW
             // 
@@ -278,6 +279,7 @@ namespace PCConfig
             this.btnUpdateFW.Size = new System.Drawing.Size(150, 36);
             this.btnUpdateFW.BackColor = System.Drawing.Color.AliceBlue;
             this.btnUpdateFW.Name = "btnUpdateFW";
+            this.btnUpdateFW.Click += new System.EventHandler(this.btnUpdateFW_Click);
             // 
             // btnClearAll
             // 
@@ -286,6 +288,7 @@ namespace PCConfig
             this.btnClearAll.Size = new System.Drawing.Size(150, 36);
             this.btnClearAll.BackColor = System.Drawing.Color.AliceBlue;
             this.btnClearAll.Name = "btnClearAll";
+            this.btnClearAll.Click += new System.EventHandler(this.btnClearAll_Click);
             // 
             // btnLogMonitor
             // 
@@ -294,6 +297,7 @@ namespace PCConfig
             this.btnLogMonitor.Size = new System.Drawing.Size(150, 36);
             this.btnLogMonitor.BackColor = System.Drawing.Color.AliceBlue;
             this.btnLogMonitor.Name = "btnLogMonitor";
+            this.btnLogMonitor.Click += new System.EventHandler(this.btnLogMonitor_Click);
             // 
             // lblStatus
             // 
@@ -382,6 +386,7 @@ namespace PCConfig
             this.btnReadFlashMem.Location = new System.Drawing.Point(700, 22);
             this.btnReadFlashMem.Size = new System.Drawing.Size(140, 30);
             this.btnReadFlashMem.Name = "btnReadFlashMem";
+            this.btnReadFlashMem.Click += new System.EventHandler(this.btnReadFlashMem_Click);
             // 
             // btnEraseFlashMem
             // 
@@ -389,6 +394,7 @@ namespace PCConfig
             this.btnEraseFlashMem.Location = new System.Drawing.Point(850, 22);
             this.btnEraseFlashMem.Size = new System.Drawing.Size(140, 30);
             this.btnEraseFlashMem.Name = "btnEraseFlashMem";
+            this.btnEraseFlashMem.Click += new System.EventHandler(this.btnEraseFlashMem_Click);
             // 
             // btnReset
             // 
@@ -396,6 +402,7 @@ namespace PCConfig
             this.btnReset.Location = new System.Drawing.Point(1000, 22);
             this.btnReset.Size = new System.Drawing.Size(140, 30);
             this.btnReset.Name = "btnReset";
+            this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
             // 
             // SplitView
             // 
@@ -878,6 +885,7 @@ namespace PCConfig
             this.btnIISDefaults.Size = new System.Drawing.Size(200, 24);
             this.btnIISDefaults.Text = "VendorCo Defaults";
             this.btnIISDefaults.Name = "btnIISDefaults";
+            this.btnIISDefaults.Click += new System.EventHandler(this.btnIISDefaults_Click);
             // 
             // gbTLSSecurity
             // 
@@ -1176,6 +1184,7 @@ namespace PCConfig
             this.btnReadAnalogInputData.Location = new System.Drawing.Point(120, 152);
             this.btnReadAnalogInputData.Size = new System.Drawing.Size(200, 30);
             this.btnReadAnalogInputData.Name = "btnReadAnalogInputData";
+            this.btnReadAnalogInputData.Click += new System.EventHandler(this.btnReadAnalogInputData_Click);
             // 
             // gbDigitalInputData
             // 
@@ -1319,6 +1328,7 @@ namespace PCConfig
             this.btnReadDigitalInputData.Location = new System.Drawing.Point(8, 236);
             this.btnReadDigitalInputData.Size = new System.Drawing.Size(200, 30);
             this.btnReadDigitalInputData.Name = "btnReadDigitalInputData";
+            this.btnReadDigitalInputData.Click += new System.EventHandler(this.btnReadDigitalInputData_Click);
             // 
             // groupBox1
             // 
@@ -1775,6 +1785,7 @@ namespace PCConfig
             this.btnEnterSecurity.Location = new System.Drawing.Point(250, 6);
             this.btnEnterSecurity.Size = new System.Drawing.Size(150, 30);
             this.btnEnterSecurity.Name = "btnEnterSecurity";
+            this.btnEnterSecurity.Click += new System.EventHandler(this.btnEnterSecurity_Click);
             // 
             // cbSecurityKeyControl
             // 
@@ -1784,6 +1795,7 @@ namespace PCConfig
             this.cbSecurityKeyControl.Items.AddRange(new object[] {"ON", "OFF"});
             this.cbSecurityKeyControl.Enabled = false;
             this.cbSecurityKeyControl.Name = "cbSecurityKeyControl";
+            this.cbSecurityKeyControl.SelectionChangeCommitted += new System.EventHandler(this.cbSecurityKeyControl_SelectionChangeCommitted);
             // 
             // lblSecurityKey
             // 
@@ -1806,6 +1818,7 @@ namespace PCConfig
             this.btnSetSecurityKey.Size = new System.Drawing.Size(100, 30);
             this.btnSetSecurityKey.Enabled = false;
             this.btnSetSecurityKey.Name = "btnSetSecurityKey";
+            this.btnSetSecurityKey.Click += new System.EventHandler(this.btnSetSecurityKey_Click);
             // 
             // panel1
             // 
@@ -1826,6 +1839,7 @@ namespace PCConfig
             this.bOpenCert.Location = new System.Drawing.Point(8, 8);
             this.bOpenCert.Size = new System.Drawing.Size(140, 30);
             this.bOpenCert.Name = "bOpenCert";
+            this.bOpenCert.Click += new System.EventHandler(this.bOpenCert_Click);
             // 
             // bProgram
             // 
@@ -1833,6 +1847,7 @@ namespace PCConfig
             this.bProgram.Location = new System.Drawing.Point(158, 8);
             this.bProgram.Size = new System.Drawing.Size(140, 30);
             this.bProgram.Name = "bProgram";
+            this.bProgram.Click += new System.EventHandler(this.bProgram_Click);
             // 
             // bVerify
             // 
@@ -1840,6 +1855,7 @@ namespace PCConfig
             this.bVerify.Location = new System.Drawing.Point(308, 8);
             this.bVerify.Size = new System.Drawing.Size(140, 30);
             this.bVerify.Name = "bVerify";
+            this.bVerify.Click += new System.EventHandler(this.bVerify_Click);
             // 
             // bClear
             // 
@@ -1847,6 +1863,7 @@ namespace PCConfig
             this.bClear.Location = new System.Drawing.Point(458, 8);
             this.bClear.Size = new System.Drawing.Size(140, 30);
             this.bClear.Name = "bClear";
+            this.bClear.Click += new System.EventHandler(this.bClear_Click);
             // 
             // ProgressBar1
             // 
@@ -1889,6 +1906,7 @@ namespace PCConfig
             this.bProgramModbusConfig.Location = new System.Drawing.Point(4, 340);
             this.bProgramModbusConfig.Size = new System.Drawing.Size(220, 30);
             this.bProgramModbusConfig.Name = "bProgramModbusConfig";
+            this.bProgramModbusConfig.Click += new System.EventHandler(this.bProgramModbusConfig_Click);
             // 
             // sgProgressBar
             // 
@@ -1957,6 +1975,7 @@ namespace PCConfig
             // ResponseTimer
             // 
             this.ResponseTimer.Interval = 100;
+            this.ResponseTimer.Tick += new System.EventHandler(this.ResponseTimer_Tick);
             // 
             // OpenCRTFileDialog
             // 

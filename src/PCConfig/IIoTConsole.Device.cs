@@ -132,25 +132,6 @@ namespace PCConfig
                     control.Click += SettingControl_Changed;
             }
 
-            btnReadDevice.Click += delegate { RequestDeviceData(eIoTRequestCodes.eIoT_RequestVersion); };
-            btnReadFlashMem.Click += delegate { RequestDeviceData(eIoTRequestCodes.eIoT_ReadAllSettings); };
-            btnEraseFlashMem.Click += delegate { RequestDeviceData(eIoTRequestCodes.eIoT_EraseFlash); };
-            btnReset.Click += delegate { RequestDeviceData(eIoTRequestCodes.eIoT_ResetDevice); };
-            btnReadAnalogInputData.Click += delegate { RequestDeviceData(eIoTRequestCodes.eIoT_RequestAnalogInputDataScaled); };
-            btnReadDigitalInputData.Click += delegate { RequestDeviceData(eIoTRequestCodes.eIoT_RequestDigitalInputData); };
-            btnEnterSecurity.Click += delegate { RequestDeviceData(eIoTRequestCodes.eIoT_RequestSecurityStatus); };
-            cbSecurityKeyControl.SelectionChangeCommitted += delegate { ConfigureDeviceData(eIoTRequestCodes.eIoT_SwitchSecurityKey, cbSecurityKeyControl.Text); };
-            btnSetSecurityKey.Click += delegate { ConfigureDeviceData(eIoTRequestCodes.eIoT_SetSecurityKey, tbSecurityKey.Text); };
-            btnIISDefaults.Click += delegate { ConfigureDeviceData(eIoTRequestCodes.Auto_MI, "data.vendorco.example"); };
-            btnLogMonitor.Click += delegate { SplitView.Panel2Collapsed = !SplitView.Panel2Collapsed; };
-            btnClearAll.Click += btnClearAll_Click;
-            btnUpdateFW.Click += btnUpdateFW_Click;
-            bOpenCert.Click += bOpenCert_Click;
-            bProgram.Click += bProgram_Click;
-            bVerify.Click += bVerify_Click;
-            bClear.Click += bClear_Click;
-            bProgramModbusConfig.Click += bProgramModbusConfig_Click;
-            ResponseTimer.Tick += ResponseTimer_Tick;
             ResponseTimer.Start();
         }
 
@@ -213,6 +194,7 @@ namespace PCConfig
         private void OnDeviceDisconnection()
         {
             bIsDeviceConnected = false;
+            bIsUpdateBtnClicked = false;
             try { IIoTSerialPort.Close(); } catch (Exception) { }
             UpdateStatusBar("Device not connected");
         }
@@ -394,7 +376,61 @@ namespace PCConfig
         }
         #endregion
 
+        #region Requests
+        private void btnReadDevice_Click(object sender, EventArgs e)
+        {
+            RequestDeviceData(eIoTRequestCodes.eIoT_RequestVersion);
+        }
+
+        private void btnReadFlashMem_Click(object sender, EventArgs e)
+        {
+            RequestDeviceData(eIoTRequestCodes.eIoT_ReadAllSettings);
+        }
+
+        private void btnEraseFlashMem_Click(object sender, EventArgs e)
+        {
+            RequestDeviceData(eIoTRequestCodes.eIoT_EraseFlash);
+        }
+
+        private void btnReset_Click(object sender, EventArgs e)
+        {
+            RequestDeviceData(eIoTRequestCodes.eIoT_ResetDevice);
+        }
+
+        private void btnReadAnalogInputData_Click(object sender, EventArgs e)
+        {
+            RequestDeviceData(eIoTRequestCodes.eIoT_RequestAnalogInputDataScaled);
+        }
+
+        private void btnReadDigitalInputData_Click(object sender, EventArgs e)
+        {
+            RequestDeviceData(eIoTRequestCodes.eIoT_RequestDigitalInputData);
+        }
+        #endregion
+
+        #region Security
+        private void btnEnterSecurity_Click(object sender, EventArgs e)
+        {
+            RequestDeviceData(eIoTRequestCodes.eIoT_RequestSecurityStatus);
+        }
+
+        private void cbSecurityKeyControl_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            ConfigureDeviceData(eIoTRequestCodes.eIoT_SwitchSecurityKey, cbSecurityKeyControl.Text);
+        }
+
+        private void btnSetSecurityKey_Click(object sender, EventArgs e)
+        {
+            ConfigureDeviceData(eIoTRequestCodes.eIoT_SetSecurityKey, tbSecurityKey.Text);
+        }
+        #endregion
+
         #region Settings
+        private void btnIISDefaults_Click(object sender, EventArgs e)
+        {
+            ConfigureDeviceData(eIoTRequestCodes.Auto_MI, "data.vendorco.example");
+        }
+
         private void SettingTextBox_Leave(object sender, EventArgs e)
         {
             TextBox tb = (TextBox)sender;
@@ -428,7 +464,7 @@ namespace PCConfig
         }
         #endregion
 
-        #region Clear All
+        #region Clear All, Log Monitor
         private void btnClearAll_Click(object sender, EventArgs e)
         {
             foreach (Control control in dictSettingControls.Keys)
@@ -455,6 +491,11 @@ namespace PCConfig
                 for (int iCell = 1; iCell < row.Cells.Count; ++iCell)
                     row.Cells[iCell].Value = null;
             Array.Clear(FPIn, 0, FPIn.Length);
+        }
+
+        private void btnLogMonitor_Click(object sender, EventArgs e)
+        {
+            SplitView.Panel2Collapsed = !SplitView.Panel2Collapsed;
         }
         #endregion
 

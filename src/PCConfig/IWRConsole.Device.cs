@@ -159,7 +159,9 @@ namespace PCConfig
                     if (strLine == "END")
                     {
                         eCurrentRequestCode = eIWRRequestCodes.eIWR_None;
-                        lblStatus.Text = "Device read OK";
+                        // the re-read after a refusal or RS15 leaves their status on screen
+                        if (lblStatus.Text == "Reading device...")
+                            lblStatus.Text = "Device read OK";
                     }
                     else
                         ShowDeviceSetting(strFields);
@@ -187,6 +189,9 @@ namespace PCConfig
                     break;
 
                 case eIWRRequestCodes.eIWR_Setting:
+                case eIWRRequestCodes.eIWR_SecuritySwitch:
+                    if (strFields[0] == "OK" && eCurrentRequestCode == eIWRRequestCodes.eIWR_SecuritySwitch)
+                        lblSecurityStatus.Text = Convert.ToString(cbSecurityKeyControl.SelectedItem);
                     eCurrentRequestCode = eIWRRequestCodes.eIWR_None;
                     if (strFields[0] == "OK")
                         lblStatus.Text = "Setting saved OK";
@@ -220,7 +225,7 @@ namespace PCConfig
                     else
                     {
                         eCurrentRequestCode = eIWRRequestCodes.eIWR_None;
-                        lblStatus.Text = string.Format("Firmware update failed: block {0} refused", FWBlockCount);
+                        lblStatus.Text = string.Format("Firmware update failed: block {0} refused", FWBlockCount + 1);
                     }
                     break;
 
@@ -425,7 +430,7 @@ namespace PCConfig
         {
             if (bFillingControls || !bIsSecurityFeatureSupported || cbSecurityKeyControl.SelectedItem == null)
                 return;
-            if (SendCommand(eIWRRequestCodes.eIWR_Setting, "SS," + cbSecurityKeyControl.SelectedItem))
+            if (SendCommand(eIWRRequestCodes.eIWR_SecuritySwitch, "SS," + cbSecurityKeyControl.SelectedItem))
                 lblStatus.Text = "Switching security " + cbSecurityKeyControl.SelectedItem + "...";
         }
 
