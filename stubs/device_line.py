@@ -7,13 +7,14 @@ import pty
 import tty
 
 
-def serve(description, answer, add_arguments=None):
-    """Runs the line: answer(command, args) gives the reply lines for one command."""
+def serve(description, make_device, add_arguments=None):
+    """Runs the line for make_device(args): its answer(command, args) gives the reply lines for one command."""
     parser = argparse.ArgumentParser(description=description)
     parser.add_argument("path", help="where to link the pseudo-terminal, the console's port name")
     if add_arguments:
         add_arguments(parser)
     args = parser.parse_args()
+    device = make_device(args)
     master, slave = pty.openpty()
     tty.setraw(slave)
     if os.path.lexists(args.path):
@@ -28,7 +29,7 @@ def serve(description, answer, add_arguments=None):
                 line, pending = pending.split(b"\r", 1)
                 command = line.decode("ascii", "replace").strip("\n")
                 if command:
-                    reply = answer(command, args)
+                    reply = device.answer(command, args)
                     os.write(master, "".join(r + "\r\n" for r in reply).encode("ascii"))
     finally:
         os.remove(args.path)

@@ -164,11 +164,4 @@ def add_arguments(parser):
 
 
 if __name__ == "__main__":
-    gateway = None
-
-    def answer(command, args):
-        global gateway
-        gateway = gateway or Gateway(args)
-        return gateway.answer(command, args)
-
-    serve("IIoT gateway stand-in", answer, add_arguments)
+    serve("IIoT gateway stand-in", Gateway, add_arguments)

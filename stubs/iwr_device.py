@@ -124,11 +124,4 @@ def add_arguments(parser):
 
 
 if __name__ == "__main__":
-    receiver = None
-
-    def answer(command, args):
-        global receiver
-        receiver = receiver or Receiver(args)
-        return receiver.answer(command, args)
-
-    serve("IWR receiver stand-in", answer, add_arguments)
+    serve("IWR receiver stand-in", Receiver, add_arguments)
