@@ -168,6 +168,12 @@ namespace PCConfig.Tests
                     Enumerable.Range(1, 10).Select(i => set2.Cells[i].Value));
                 Assert.Null(ui.Get<DataGridView>("sgModbus").Rows[0].Cells["Units"].Value);
 
+                // one stray byte past the 1209th: the block is still parsed
+                ui.Click("btnClearAll");
+                ui.Set("eCurrentRequestCode", eIoTRequestCodes.eIoT_RequestSGin0);
+                ui.Console.HandleDeviceResponse(block + "\n");
+                Assert.Equal("7", set2.Cells[1].Value);
+
                 device.Dispose();
                 ui.Click("btnReadDigitalInputData");
                 Assert.Equal("Device not connected", ui.Text("lblStatus"));

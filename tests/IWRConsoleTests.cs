@@ -244,6 +244,14 @@ namespace PCConfig.Tests
                 ui.Click("btnLiveMode");
                 Assert.Equal("Live Mode ON", ui.Text("btnLiveMode"));
                 Assert.False(ui.Get<Timer>("LiveModeTimer").Enabled);
+
+                // sensor 51 shows -100 to 400 °C: the gauge spans the same range
+                ui.WaitFor(() => ui.Get<eIWRRequestCodes>("eCurrentRequestCode") == eIWRRequestCodes.eIWR_None, "the last tick's reply");
+                ui.Set("eCurrentRequestCode", eIWRRequestCodes.eIWR_LiveData);
+                ui.Call("ReceiveText", "TX,5,51,2,32768,50.0,1,150,0,0\r\nEND\r\n");
+                Assert.Equal(150.0, Number(ui.Text("lblScaledValue5")), 3);
+                Assert.Equal(-100.0, ui.Get<GaugeMeter>("gaugeMeter5").MinValue, 3);
+                Assert.Equal(400.0, ui.Get<GaugeMeter>("gaugeMeter5").MaxValue, 3);
             }
         }
 

@@ -324,14 +324,13 @@ namespace PCConfig
                             // Each reply chunk is appended byte by byte, keeping only the low byte
                             // of each character, and the count carries over between calls until
                             // the full block has arrived. No bound is checked here, so FPBuffer
-                            // must be large enough for everything that arrives before the count
-                            // reaches 1209.
+                            // must be large enough for everything up to the chunk that takes the
+                            // count to 1209.
                             FPBuffer[FPBufferCount++] = (byte)strDevResp[i];
                         }
-                        // Parsing runs only when the running count lands exactly on 1209. A chunk
-                        // that carries the count from below 1209 to above it skips parsing, and
-                        // later chunks keep appending.
-                        if (FPBufferCount == 1209)
+                        // Parsing runs once the running count reaches 1209, also when a chunk
+                        // carries it past 1209; bytes past the 30 lines are not read.
+                        if (FPBufferCount >= 1209)
                         {
                             int FPBufferIndex = 0;
                             int FPInIndex = 0;

@@ -510,7 +510,7 @@ namespace PCConfig
                     ScZero = -200;
                     break;
                 case 51:
-                    ScSpan = 500;
+                    ScSpan = 400;
                     ScZero = -100;
                     break;
                 case 52:
