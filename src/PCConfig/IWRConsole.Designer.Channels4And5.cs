@@ -172,15 +172,13 @@ namespace PCConfig
 			//
 			// lblScaledValue4
 			//
-			System.Drawing.Color scaledValueBackColor4 = System.Drawing.Color.CornflowerBlue;
-			this.lblScaledValue4.BackColor = scaledValueBackColor4;
+			this.lblScaledValue4.BackColor = System.Drawing.Color.CornflowerBlue;
 			this.lblScaledValue4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.lblScaledValue4.Cursor = System.Windows.Forms.Cursors.No;
 			this.lblScaledValue4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.lblScaledValue4.Font = new System.Drawing.Font("Microsoft Sans Serif", 19.8F, System.Drawing.FontStyle.Bold,
 				System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			System.Drawing.Color scaledValueForeColor4 = System.Drawing.SystemColors.ControlLightLight;
-			this.lblScaledValue4.ForeColor = scaledValueForeColor4;
+			this.lblScaledValue4.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			this.lblScaledValue4.Location = new System.Drawing.Point(215, 203);
 			this.lblScaledValue4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lblScaledValue4.Name = "lblScaledValue4";
@@ -190,15 +188,13 @@ namespace PCConfig
 			//
 			// lblLQI4
 			//
-			System.Drawing.Color lqiBackColor4 = System.Drawing.Color.CornflowerBlue;
-			this.lblLQI4.BackColor = lqiBackColor4;
+			this.lblLQI4.BackColor = System.Drawing.Color.CornflowerBlue;
 			this.lblLQI4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.lblLQI4.Cursor = System.Windows.Forms.Cursors.No;
 			this.lblLQI4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.lblLQI4.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold,
 				System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			System.Drawing.Color lqiForeColor4 = System.Drawing.SystemColors.ControlLightLight;
-			this.lblLQI4.ForeColor = lqiForeColor4;
+			this.lblLQI4.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			this.lblLQI4.Location = new System.Drawing.Point(543, 203);
 			this.lblLQI4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lblLQI4.Name = "lblLQI4";
@@ -282,8 +278,7 @@ namespace PCConfig
 			//
 			// gbChannelConfigCh4
 			//
-			System.Drawing.Color gbConfigBackColor4 = System.Drawing.Color.AliceBlue;
-			this.gbChannelConfigCh4.BackColor = gbConfigBackColor4;
+			this.gbChannelConfigCh4.BackColor = System.Drawing.Color.AliceBlue;
 			this.gbChannelConfigCh4.Controls.Add(this.rbCh4Used);
 			this.gbChannelConfigCh4.Controls.Add(this.rbCh4Auto);
 			this.gbChannelConfigCh4.Controls.Add(this.rbCh4NotUsed);
@@ -358,15 +353,13 @@ namespace PCConfig
 			//
 			// lblAge4
 			//
-			System.Drawing.Color ageBackColor4 = System.Drawing.Color.CornflowerBlue;
-			this.lblAge4.BackColor = ageBackColor4;
+			this.lblAge4.BackColor = System.Drawing.Color.CornflowerBlue;
 			this.lblAge4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.lblAge4.Cursor = System.Windows.Forms.Cursors.No;
 			this.lblAge4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.lblAge4.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold,
 				System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			System.Drawing.Color ageForeColor4 = System.Drawing.SystemColors.ControlLightLight;
-			this.lblAge4.ForeColor = ageForeColor4;
+			this.lblAge4.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			this.lblAge4.Location = new System.Drawing.Point(379, 203);
 			this.lblAge4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lblAge4.Name = "lblAge4";
@@ -412,8 +405,7 @@ namespace PCConfig
 			//
 			// lblAlarmStatusCh5
 			//
-			System.Drawing.Color alarmStatusBackColor5 = System.Drawing.Color.GreenYellow;
-			this.lblAlarmStatusCh5.BackColor = alarmStatusBackColor5;
+			this.lblAlarmStatusCh5.BackColor = System.Drawing.Color.GreenYellow;
 			this.lblAlarmStatusCh5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.lblAlarmStatusCh5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.lblAlarmStatusCh5.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.0F, System.Drawing.FontStyle.Bold);
@@ -427,27 +419,23 @@ namespace PCConfig
 			//
 			// chartScaledValueCh5
 			//
-			System.Drawing.Color chartBackColor5 = System.Drawing.Color.CornflowerBlue;
-			this.chartScaledValueCh5.BackColor = chartBackColor5;
+			this.chartScaledValueCh5.BackColor = System.Drawing.Color.CornflowerBlue;
 			chartArea1.AxisX.LabelAutoFitStyle = (System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.IncreaseFont |
 				System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.DecreaseFont |
 				System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.LabelsAngleStep30 |
 				System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.LabelsAngleStep45 |
 				System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.LabelsAngleStep90 |
 				System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.WordWrap);
-			System.Drawing.Color axisXForeColor5 = System.Drawing.Color.White;
-			chartArea1.AxisX.LabelStyle.ForeColor = axisXForeColor5;
+			chartArea1.AxisX.LabelStyle.ForeColor = System.Drawing.Color.White;
 			chartArea1.AxisX.LabelStyle.Format = "HH:mm:ss";
 			chartArea1.AxisX.MajorGrid.Enabled = false;
 			chartArea1.AxisX.ScaleView.MinSizeType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
 			chartArea1.AxisX.ScaleView.SmallScrollMinSizeType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
 			chartArea1.AxisX.ScaleView.SmallScrollSizeType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
-			System.Drawing.Color axisXScrollBarColor5 = System.Drawing.Color.LightGray;
-			chartArea1.AxisX.ScrollBar.BackColor = axisXScrollBarColor5;
+			chartArea1.AxisX.ScrollBar.BackColor = System.Drawing.Color.LightGray;
 			chartArea1.AxisX.ScrollBar.IsPositionedInside = false;
 			chartArea1.AxisY.IsLabelAutoFit = false;
-			System.Drawing.Color axisYForeColor5 = System.Drawing.Color.White;
-			chartArea1.AxisY.LabelStyle.ForeColor = axisYForeColor5;
+			chartArea1.AxisY.LabelStyle.ForeColor = System.Drawing.Color.White;
 			chartArea1.AxisY.MajorGrid.Enabled = false;
 			chartArea1.CursorX.IntervalType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
 			chartArea1.CursorX.IsUserEnabled = true;
@@ -617,14 +605,12 @@ namespace PCConfig
 			//
 			// lblScaledValue5
 			//
-			System.Drawing.Color scaledValueBackColor5 = System.Drawing.Color.CornflowerBlue;
-			this.lblScaledValue5.BackColor = scaledValueBackColor5;
+			this.lblScaledValue5.BackColor = System.Drawing.Color.CornflowerBlue;
 			this.lblScaledValue5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.lblScaledValue5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.lblScaledValue5.Font = new System.Drawing.Font("Microsoft Sans Serif", 19.8F, System.Drawing.FontStyle.Bold,
 				System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			System.Drawing.Color scaledValueForeColor5 = System.Drawing.SystemColors.ControlLightLight;
-			this.lblScaledValue5.ForeColor = scaledValueForeColor5;
+			this.lblScaledValue5.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			this.lblScaledValue5.Location = new System.Drawing.Point(215, 203);
 			this.lblScaledValue5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lblScaledValue5.Name = "lblScaledValue5";
@@ -770,14 +756,12 @@ namespace PCConfig
 			//
 			// lblAge5
 			//
-			System.Drawing.Color ageBackColor5 = System.Drawing.Color.CornflowerBlue;
-			this.lblAge5.BackColor = ageBackColor5;
+			this.lblAge5.BackColor = System.Drawing.Color.CornflowerBlue;
 			this.lblAge5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.lblAge5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.lblAge5.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold,
 				System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			System.Drawing.Color ageForeColor5 = System.Drawing.SystemColors.ControlLightLight;
-			this.lblAge5.ForeColor = ageForeColor5;
+			this.lblAge5.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			this.lblAge5.Location = new System.Drawing.Point(379, 203);
 			this.lblAge5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lblAge5.Name = "lblAge5";
@@ -895,14 +879,12 @@ namespace PCConfig
 			//
 			// lblInput5
 			//
-			System.Drawing.Color inputBackColor5 = System.Drawing.Color.CornflowerBlue;
-			this.lblInput5.BackColor = inputBackColor5;
+			this.lblInput5.BackColor = System.Drawing.Color.CornflowerBlue;
 			this.lblInput5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.lblInput5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.lblInput5.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold,
 				System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			System.Drawing.Color inputForeColor5 = System.Drawing.SystemColors.ControlLightLight;
-			this.lblInput5.ForeColor = inputForeColor5;
+			this.lblInput5.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			this.lblInput5.Location = new System.Drawing.Point(8, 83);
 			this.lblInput5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lblInput5.Name = "lblInput5";
@@ -922,14 +904,12 @@ namespace PCConfig
 			//
 			// lblTxType5
 			//
-			System.Drawing.Color txTypeBackColor5 = System.Drawing.Color.CornflowerBlue;
-			this.lblTxType5.BackColor = txTypeBackColor5;
+			this.lblTxType5.BackColor = System.Drawing.Color.CornflowerBlue;
 			this.lblTxType5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.lblTxType5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.lblTxType5.Font = new System.Drawing.Font("Microsoft Sans Serif", 19.8F, System.Drawing.FontStyle.Bold,
 				System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			System.Drawing.Color txTypeForeColor5 = System.Drawing.SystemColors.ControlLightLight;
-			this.lblTxType5.ForeColor = txTypeForeColor5;
+			this.lblTxType5.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			this.lblTxType5.Location = new System.Drawing.Point(8, 19);
 			this.lblTxType5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lblTxType5.Name = "lblTxType5";
@@ -939,14 +919,12 @@ namespace PCConfig
 			//
 			// lblLQI5
 			//
-			System.Drawing.Color lqiBackColor5 = System.Drawing.Color.CornflowerBlue;
-			this.lblLQI5.BackColor = lqiBackColor5;
+			this.lblLQI5.BackColor = System.Drawing.Color.CornflowerBlue;
 			this.lblLQI5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.lblLQI5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.lblLQI5.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold,
 				System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			System.Drawing.Color lqiForeColor5 = System.Drawing.SystemColors.ControlLightLight;
-			this.lblLQI5.ForeColor = lqiForeColor5;
+			this.lblLQI5.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			this.lblLQI5.Location = new System.Drawing.Point(543, 203);
 			this.lblLQI5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lblLQI5.Name = "lblLQI5";
@@ -968,8 +946,7 @@ namespace PCConfig
 			//
 			// tbpAllChannels
 			//
-			System.Drawing.Color allChTabBackColor = System.Drawing.Color.AliceBlue;
-			this.tbpAllChannels.BackColor = allChTabBackColor;
+			this.tbpAllChannels.BackColor = System.Drawing.Color.AliceBlue;
 			this.tbpAllChannels.Controls.Add(this.dgvAllChannelSummary);
 			this.tbpAllChannels.Location = new System.Drawing.Point(4, 39);
 			this.tbpAllChannels.Margin = new System.Windows.Forms.Padding(2);
