@@ -36,7 +36,7 @@ namespace cliext
                 // _Where.first, so repeated reads of one key never add duplicates.
                 insert_node(ref _Where, new Microsoft.VisualC.StlClr.GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData>(_Key));
 
-                return (PCConfig.tIWRPortConnectedDeviceData)_Where.first._Value.second;
+                return _Where.first._Value.second;
                 }
             set
                 {
@@ -134,9 +134,9 @@ namespace cliext
         bool System.Collections.Generic.IDictionary<uint, PCConfig.tIWRPortConnectedDeviceData>.Remove(uint _Keyval)
             {	// erase and count all that match key
                 Int32 _Count;
-                ConnectedDeviceNode _First = (ConnectedDeviceNode)lower_bound_node(_Keyval);
+                ConnectedDeviceNode _First = lower_bound_node(_Keyval);
 
-                ConnectedDeviceNode _Last = (ConnectedDeviceNode)upper_bound_node(_Keyval);
+                ConnectedDeviceNode _Last = upper_bound_node(_Keyval);
                 for (_Count = 0; _First != _Last; ++_Count)
                     _First = erase_node(_First);
                 return (_Count != 0);
@@ -201,8 +201,8 @@ namespace cliext
         bool System.Collections.Generic.IDictionary<uint, PCConfig.tIWRPortConnectedDeviceData>.ContainsKey(uint _Keyval)
             {	// test if key in container
                 Int32 _Count;
-                ConnectedDeviceNode _First = (ConnectedDeviceNode)lower_bound_node(_Keyval);
-                ConnectedDeviceNode _Last = (ConnectedDeviceNode)upper_bound_node(_Keyval);
+                ConnectedDeviceNode _First = lower_bound_node(_Keyval);
+                ConnectedDeviceNode _Last = upper_bound_node(_Keyval);
                 for (_Count = 0; _First != _Last; _First = _First.next_node())
                     ++_Count;
                 return (_Count != 0);

@@ -130,9 +130,9 @@ namespace cliext
             {	// construct empty map
             }
             /// <summary>
-            /// Hides any inherited make_value so callers build a pair typed for this map.
+            /// Builds a pair typed for this map from a key and its mapped value.
             /// </summary>
-            new public static Microsoft.VisualC.StlClr.GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData>  make_value(uint _Key, PCConfig.tIWRPortConnectedDeviceData _Mapped){	
+            public static Microsoft.VisualC.StlClr.GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData>  make_value(uint _Key, PCConfig.tIWRPortConnectedDeviceData _Mapped){	
              // make a value_type from key and mapped value
                 return new Microsoft.VisualC.StlClr.GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData>(_Key, _Mapped);
             }

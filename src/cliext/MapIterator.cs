@@ -24,7 +24,7 @@ namespace cliext
         [System.Runtime.CompilerServices.SpecialName]
         public void op_Implicit(ref ContainerBidirectionalIterator<GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData>> rval) {
 			// convert to managed iterator
-			rval = new ContainerBidirectionalIterator<GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData>>((INode<GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData> >)_Mynode);
+			rval = new ContainerBidirectionalIterator<GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData>>(_Mynode);
 		}
 
         public int get_bias()
@@ -70,7 +70,7 @@ namespace cliext
         public bool equal_to(IInputIterator<GenericPair<uint, PCConfig.tIWRPortConnectedDeviceData> >  _Right)
 			{	// return true only if iterator wraps same value
 			if (container() != null && container() == _Right.container())
-				return 0 == _Right.get_bias() && (Object)_Mynode == _Right.get_node();
+				return 0 == _Right.get_bias() && _Mynode == _Right.get_node();
 			else
 				throw new ArgumentException();	// iterators incompatible
 			}
