@@ -22,8 +22,8 @@ namespace cliext
 
         public MapComparer()
             {	// construct from default functional
-            // With no delegate given, it falls back to Module1.epk for ordering.
-            comp = new BinaryDelegate<uint, uint, bool>(Module1.epk);
+            // With no delegate given, it falls back to Module1.PortLess for ordering.
+            comp = new BinaryDelegate<uint, uint, bool>(Module1.PortLess);
             _Multi = false;
             }
 

@@ -9,7 +9,7 @@ namespace cliext
     /// </summary>
     internal static class Module1
     {
-        public static bool epk(uint _Left, uint _Right)
+        public static bool PortLess(uint _Left, uint _Right)
         {
             return _Left < _Right;
         }
