@@ -9,7 +9,7 @@ namespace PCConfig
 {
     /// <summary>
     /// The IIoT console's device work: the serial line, the requests HandleDeviceResponse answers,
-    /// and the jobs of the view.
+    /// and the handlers of the view.
     /// </summary>
     public partial class IIoTConsole : UserControl
     {

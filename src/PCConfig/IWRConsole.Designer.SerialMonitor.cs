@@ -5,8 +5,7 @@ namespace PCConfig {
 
         private void InitializeComponentPart5() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IWRConsole));
-            System.Windows.Forms.DataGridViewColumn[] columns;
-            this.dgvAllChannelSummary.Columns.AddRange(columns = new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgvAllChannelSummary.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                         this.Parameters,
                         this.Channel1,
                         this.Channel2,

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace PCConfig
 {
     /// <summary>
-    /// The IWR console's device work: the serial line, the replies, and the jobs the designer wires.
+    /// The IWR console's device work: the serial line, the replies, and the handlers the designer wires.
     /// </summary>
     public partial class IWRConsole : UserControl
     {
