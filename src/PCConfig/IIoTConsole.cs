@@ -1,9 +1,4 @@
-using System.ComponentModel;
 using System.Windows.Forms;
-
-using System.IO.Ports;
-using System.Threading;
-using System.Security.Cryptography;
 
 namespace PCConfig {
     public partial class IIoTConsole : UserControl {

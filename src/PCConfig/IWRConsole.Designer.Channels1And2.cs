@@ -1,7 +1,6 @@
 namespace PCConfig {
 	using System;
 	using System.ComponentModel;
-	using System.Resources;
 	using System.Windows.Forms;
 	using System.Drawing;
 	using System.Windows.Forms.DataVisualization.Charting;

@@ -1,11 +1,3 @@
-using System;
-using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Drawing;
-using System.Timers;
-using System.ComponentModel;
-using System.Security.Cryptography;
-
 namespace PCConfig
 {
     public partial class IWRConsole : System.Windows.Forms.UserControl

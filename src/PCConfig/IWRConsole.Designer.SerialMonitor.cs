@@ -1,6 +1,4 @@
 namespace PCConfig {
-    using System;
-
     public partial class IWRConsole : System.Windows.Forms.UserControl {
 
         private void InitializeComponentPart5() {

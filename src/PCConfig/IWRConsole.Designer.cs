@@ -1,12 +1,5 @@
 namespace PCConfig
 {
-    using System;
-    using System.IO.Ports;
-    using System.Windows.Forms.DataVisualization.Charting;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Diagnostics;
-    using System.Drawing;
     using System.Windows.Forms;
 
     public partial class IWRConsole : UserControl

@@ -5,7 +5,6 @@ using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.IO.Ports;
-using System.Text;
 using System.Windows.Forms;
 
 namespace PCConfig

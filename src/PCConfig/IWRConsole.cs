@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Threading;
 
 namespace PCConfig
 {
@@ -68,9 +67,8 @@ namespace PCConfig
         private TableLayoutPanel IWRConsoleGrid;
         private SplitContainer SplitView;
         /// <summary>
-        /// This type is fully qualified because System.Threading is also imported and declares its
-        /// own Timer, so the short name would be ambiguous. A Windows Forms timer raises Tick on
-        /// the UI thread, so its handler may touch controls directly.
+        /// A Windows Forms timer raises Tick on the UI thread, so its handler may touch controls
+        /// directly.
         /// </summary>
         private System.Windows.Forms.Timer LiveModeTimer;
         private TableLayoutPanel tableLayoutPanel6;
