@@ -7,7 +7,7 @@ namespace PCConfig {
 	
 	
 	public partial class IWRConsole : UserControl {
-		private void InitializeComponentPart2() {
+		private void InitializeChannels1And2() {
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(IWRConsole));
 			ChartArea chartArea1 = new ChartArea();
 			Series series1 = new Series();

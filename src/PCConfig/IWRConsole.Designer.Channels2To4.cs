@@ -2,7 +2,7 @@ namespace PCConfig
 {
     partial class IWRConsole
     {
-        private void InitializeComponentPart3()
+        private void InitializeChannels2To4()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IWRConsole));
             System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();

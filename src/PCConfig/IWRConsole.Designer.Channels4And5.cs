@@ -5,7 +5,7 @@ namespace PCConfig
 		/// <summary>
 		/// Finishes channel 4's controls, builds channel 5's tab, and starts the summary grid.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeChannels4And5()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IWRConsole));
 			System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();

@@ -936,10 +936,10 @@ namespace PCConfig
             // 
             this.rbCh1LowBattery.Appearance = System.Windows.Forms.Appearance.Button;
             this.rbCh1LowBattery.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeChannels1And2();
+            this.InitializeChannels2To4();
+            this.InitializeChannels4And5();
+            this.InitializeMonitorAndGauges();
         }
 
         #endregion

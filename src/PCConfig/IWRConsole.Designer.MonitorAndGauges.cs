@@ -1,7 +1,7 @@
 namespace PCConfig {
     public partial class IWRConsole : System.Windows.Forms.UserControl {
 
-        private void InitializeComponentPart5() {
+        private void InitializeMonitorAndGauges() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IWRConsole));
             this.dgvAllChannelSummary.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                         this.Parameters,
